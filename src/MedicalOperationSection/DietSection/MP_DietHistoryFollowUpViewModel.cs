@@ -1,7 +1,6 @@
 using HealthyPlusCore.Interface;
 using HealthyPlusCore.Models.DocumentSection;
 using HealthyPlusCore.Models.MedicalOperationSection;
-using HealthyPlusCore.Models.PatientSection;
 using System;
 using System.Collections.Generic;
 

@@ -1,0 +1,7 @@
+namespace HealthyPlusCore.Models.MedicalOperationSection
+{
+    public class MedicalOperationViewModel
+    {
+        public int? MedicalOperationId { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace HealthyPlusCore.Models
+{
+    public class SearchModel
+    {
+    }
+}

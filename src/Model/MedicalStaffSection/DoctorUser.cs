@@ -1,0 +1,7 @@
+namespace HealthyPlusModel.MedicalStaffSection
+{
+    public class DoctorUser
+    {
+        public int DoctorUserId { get; set; }
+    }
+}
