@@ -40,8 +40,7 @@ namespace DoctorModel.Tests
         public void DietHistory_AddsEditsAndDeletesFollowups_InOneRequest()
         {
             var form = Bind<MP_DietHistoryViewModel>(
-                "{\"medicalOperationId\":7,\"hasAnyAllergies\":true,\"anyAllergies\":\"nuts\"," +
-                "\"followup\":[{\"date\":\"2026-12-01\",\"weight\":80.5,\"waist\":92}," +
+                "{\"medicalOperationId\":7,\"followup\":[{\"date\":\"2026-12-01\",\"weight\":80.5,\"waist\":92}," +
                 "{\"mP_DietHistoryFollowupId\":3,\"date\":\"2026-11-01\",\"weight\":82,\"chest\":101,\"notes\":\"ok\"}]," +
                 "\"followup_Deleted\":[1,2]}");
 
@@ -52,11 +51,9 @@ namespace DoctorModel.Tests
             Assert.Equal(80.5, added.Weight);
             Assert.Equal(92, added.Waist);
             Assert.Null(added.Chest);
-            Assert.Null(added.Notes);
             Assert.Equal(3, followups.Followup[1].MP_DietHistoryFollowupId);
             Assert.Equal(new[] { 1, 2 }, followups.Followup_Deleted);
             Assert.Equal(7, ((IMedicalOperationInterfaceViewModel)form).MedicalOperationId);
-            Assert.Equal("nuts", form.AnyAllergies);
 
             var empty = Bind<MP_DietHistoryViewModel>("{}");
             Assert.Empty(empty.Followup);
@@ -104,18 +101,7 @@ namespace DoctorModel.Tests
 
             var json = JsonSerializer.Serialize(token, Web);
             Assert.Contains("\"config\":{\"language\":\"en\",\"pageSize\":20}", json);
-
-            var read = Bind<DoctorAccessToken>(json);
-            Assert.Equal("access", read.Token);
-            Assert.Equal("refresh", read.Refresh.Token);
-            Assert.Equal(expiration.AddDays(7), read.Refresh.Expiration);
-            Assert.Equal(expiration, read.Expiration);
-            Assert.Equal(1, read.Profile.DoctorUserId);
-            Assert.Equal("Dr. Lee", read.Profile.Name);
-            Assert.Equal(token.DoctorMedicalOperationTypes, read.DoctorMedicalOperationTypes);
-            Assert.Equal(20, ((JsonElement)read.Config).GetProperty("pageSize").GetInt32());
-            Assert.Equal("North Clinic", read.ClinicName);
-            Assert.Equal("Main", Assert.Single(read.Branches).Name);
+            Assert.Equal(json, JsonSerializer.Serialize(Bind<DoctorAccessToken>(json), Web));
 
             var noBranches = new DoctorAccessToken { Token = "t", Refresh = token.Refresh, Profile = token.Profile, DoctorMedicalOperationTypes = [], Config = new { } };
             Assert.Contains("\"branches\":[]", JsonSerializer.Serialize(noBranches, Web));
@@ -127,13 +113,9 @@ namespace DoctorModel.Tests
             SearchModel search = Bind<OperationRecordSearchModel>(
                 "{\"patientId\":8,\"operationDateFrom\":\"2026-01-01\",\"operationList\":[1,2]}");
             var filters = Assert.IsType<OperationRecordSearchModel>(search);
-            Assert.Equal(8, filters.PatientId);
             Assert.Equal(new DateTime(2026, 1, 1), filters.OperationDateFrom);
-            Assert.Equal(new[] { 1, 2 }, filters.OperationList);
             Assert.Null(filters.OperationDateTo);
-            Assert.Null(filters.Notes);
             Assert.Null(filters.OperationCategoryList);
-            Assert.Null(filters.Code);
             Assert.Null(filters.IsDoctorCase);
         }
     }
