@@ -2,7 +2,7 @@ using HealthyPlusModel.MedicalStaffSection;
 
 namespace DoctorModel.MedicalStaffSection
 {
-    public  class GetRefreshTokenModel
+    public class GetRefreshTokenModel
     {
         /// <summary>
         /// Pairs a stored refresh token with the doctor user it belongs to.
