@@ -1,5 +1,4 @@
 using HealthyPlusCore.Interface;
-using HealthyPlusCore.Models.DocumentSection;
 using HealthyPlusCore.Models.MedicalOperationSection;
 using System;
 using System.Collections.Generic;
