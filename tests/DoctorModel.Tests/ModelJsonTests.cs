@@ -6,8 +6,6 @@ using DoctorModel.MedicalStaffSection;
 using DoctorModel.MedicineSection;
 using DoctorModel.OperationRecordSection;
 using HealthyPlusCore.Enums.Table;
-using HealthyPlusCore.Interface;
-using HealthyPlusCore.Models;
 using HealthyPlusCore.Models.ClinicSection;
 using HealthyPlusCore.Models.Security;
 using System;
@@ -31,9 +29,9 @@ namespace DoctorModel.Tests
             var company = Bind<DrugCompanyViewModel>("{\"drugCompanyId\":4,\"name\":\"Acme\",\"code\":12}");
             var dose = Bind<MedicineDoseViewModel>("{\"medicineDoseId\":9,\"dose\":\"5 mg\",\"code\":3}");
             Assert.Equal(4, company.DrugCompanyId);
-            Assert.Equal(12, ((ICodeInterface)company).Code);
+            Assert.Equal(12, company.Code);
             Assert.Equal(9, dose.MedicineDoseId);
-            Assert.Equal(3, ((ICodeInterface)dose).Code);
+            Assert.Equal(3, dose.Code);
         }
 
         [Fact]
@@ -44,16 +42,15 @@ namespace DoctorModel.Tests
                 "{\"mP_DietHistoryFollowupId\":3,\"date\":\"2026-11-01\",\"weight\":82,\"chest\":101,\"notes\":\"ok\"}]," +
                 "\"followup_Deleted\":[1,2]}");
 
-            IMedicalExtendedFollowupInterface<MP_DietHistoryFollowupViewModel> followups = form;
-            Assert.Equal(2, followups.Followup.Count);
-            var added = followups.Followup[0];
+            Assert.Equal(2, form.Followup.Count);
+            var added = form.Followup[0];
             Assert.Null(added.MP_DietHistoryFollowupId);
             Assert.Equal(80.5, added.Weight);
             Assert.Equal(92, added.Waist);
             Assert.Null(added.Chest);
-            Assert.Equal(3, followups.Followup[1].MP_DietHistoryFollowupId);
-            Assert.Equal(new[] { 1, 2 }, followups.Followup_Deleted);
-            Assert.Equal(7, ((IMedicalOperationInterfaceViewModel)form).MedicalOperationId);
+            Assert.Equal(3, form.Followup[1].MP_DietHistoryFollowupId);
+            Assert.Equal(new[] { 1, 2 }, form.Followup_Deleted);
+            Assert.Equal(7, form.MedicalOperationId);
 
             var empty = Bind<MP_DietHistoryViewModel>("{}");
             Assert.Empty(empty.Followup);
@@ -110,9 +107,8 @@ namespace DoctorModel.Tests
         [Fact]
         public void OperationRecordSearch_LeftOutFiltersStayNull()
         {
-            SearchModel search = Bind<OperationRecordSearchModel>(
+            var filters = Bind<OperationRecordSearchModel>(
                 "{\"patientId\":8,\"operationDateFrom\":\"2026-01-01\",\"operationList\":[1,2]}");
-            var filters = Assert.IsType<OperationRecordSearchModel>(search);
             Assert.Equal(new DateTime(2026, 1, 1), filters.OperationDateFrom);
             Assert.Null(filters.OperationDateTo);
             Assert.Null(filters.OperationCategoryList);
